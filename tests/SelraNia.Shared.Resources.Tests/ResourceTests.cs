@@ -30,6 +30,7 @@ namespace SelraNia.Shared.Resources.Tests
         [InlineData(typeof(ServerAvailabilityErrorMessages))]
         [InlineData(typeof(SpellingErrors))]
         [InlineData(typeof(Validations))]
+        [InlineData(typeof(Errors))]
         public void EveryPropertyReturnsText(Type type)
         {
             Assert.NotEmpty(Texts(type));
@@ -73,6 +74,7 @@ namespace SelraNia.Shared.Resources.Tests
         [InlineData(typeof(ServerAvailabilityErrorMessages))]
         [InlineData(typeof(SpellingErrors))]
         [InlineData(typeof(Validations))]
+        [InlineData(typeof(Errors))]
         public void EveryTextIsAValidFormat(Type type)
         {
             var values = Enumerable.Range(0, 10).Cast<object>().ToArray();
