@@ -31,6 +31,9 @@ namespace SelraNia.Shared.Resources.Tests
         [InlineData(typeof(SpellingErrors))]
         [InlineData(typeof(Validations))]
         [InlineData(typeof(Errors))]
+        [InlineData(typeof(Captions))]
+        [InlineData(typeof(ExcelStrings))]
+        [InlineData(typeof(DistributionStrings))]
         public void EveryPropertyReturnsText(Type type)
         {
             Assert.NotEmpty(Texts(type));
@@ -75,6 +78,9 @@ namespace SelraNia.Shared.Resources.Tests
         [InlineData(typeof(SpellingErrors))]
         [InlineData(typeof(Validations))]
         [InlineData(typeof(Errors))]
+        [InlineData(typeof(Captions))]
+        [InlineData(typeof(ExcelStrings))]
+        [InlineData(typeof(DistributionStrings))]
         public void EveryTextIsAValidFormat(Type type)
         {
             var values = Enumerable.Range(0, 10).Cast<object>().ToArray();
