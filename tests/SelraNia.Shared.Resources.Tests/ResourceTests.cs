@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -19,21 +20,28 @@ namespace SelraNia.Shared.Resources.Tests
             type.GetProperties(BindingFlags.Public | BindingFlags.Static)
                 .Where(p => p.PropertyType == typeof(string)).ToArray();
 
+        // Every class but ActivityTypeEnum, whose placeholders are named and filled by callers, uses {0}-style placeholders.
+        public static readonly TheoryData<Type> FormattedClasses = new TheoryData<Type>
+        {
+            typeof(FieldNames),
+            typeof(CommonFieldNames),
+            typeof(PlaceHolders),
+            typeof(ReportCaptions),
+            typeof(ReportFields),
+            typeof(Information),
+            typeof(ServerAvailabilityErrorMessages),
+            typeof(SpellingErrors),
+            typeof(Validations),
+            typeof(Errors),
+            typeof(Captions),
+            typeof(ExcelStrings),
+            typeof(DistributionStrings),
+        };
+
+        public static IEnumerable<object[]> AllClasses => FormattedClasses.Append(new object[] { typeof(ActivityTypeEnum) });
+
         [Theory]
-        [InlineData(typeof(ActivityTypeEnum))]
-        [InlineData(typeof(FieldNames))]
-        [InlineData(typeof(CommonFieldNames))]
-        [InlineData(typeof(PlaceHolders))]
-        [InlineData(typeof(ReportCaptions))]
-        [InlineData(typeof(ReportFields))]
-        [InlineData(typeof(Information))]
-        [InlineData(typeof(ServerAvailabilityErrorMessages))]
-        [InlineData(typeof(SpellingErrors))]
-        [InlineData(typeof(Validations))]
-        [InlineData(typeof(Errors))]
-        [InlineData(typeof(Captions))]
-        [InlineData(typeof(ExcelStrings))]
-        [InlineData(typeof(DistributionStrings))]
+        [MemberData(nameof(AllClasses))]
         public void EveryPropertyReturnsText(Type type)
         {
             Assert.NotEmpty(Texts(type));
@@ -68,19 +76,7 @@ namespace SelraNia.Shared.Resources.Tests
         }
 
         [Theory]
-        [InlineData(typeof(FieldNames))]
-        [InlineData(typeof(CommonFieldNames))]
-        [InlineData(typeof(PlaceHolders))]
-        [InlineData(typeof(ReportCaptions))]
-        [InlineData(typeof(ReportFields))]
-        [InlineData(typeof(Information))]
-        [InlineData(typeof(ServerAvailabilityErrorMessages))]
-        [InlineData(typeof(SpellingErrors))]
-        [InlineData(typeof(Validations))]
-        [InlineData(typeof(Errors))]
-        [InlineData(typeof(Captions))]
-        [InlineData(typeof(ExcelStrings))]
-        [InlineData(typeof(DistributionStrings))]
+        [MemberData(nameof(FormattedClasses))]
         public void EveryTextIsAValidFormat(Type type)
         {
             var values = Enumerable.Range(0, 10).Cast<object>().ToArray();
